@@ -8654,7 +8654,7 @@ public class Play1Script : MonoBehaviour
             KetThuc = true;
         }
         // Shifts every tile up by one row height. The tiles of the row starting at NhomBi are then
-        // moved to the stored bottom y and whitened, and the run ends with a blink.
+        // moved to the stored bottom y and whitened, and the run ends with a blink and the fail samples.
         if (KTChuyenNguoc)
         {
             for (int j = 1; j < 21; j++)
@@ -8677,6 +8677,7 @@ public class Play1Script : MonoBehaviour
             KetThuc = true;
             BDDemBlink = Time.time;
             KTBlink = true;
+            PlayFail();
         }
         // The new-best label pulses by driving its alpha with sin(t * 40).
         if (KTHighScore)

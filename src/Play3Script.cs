@@ -2642,7 +2642,7 @@ public class Play3Script : MonoBehaviour {
 			}
 		}
 		// Shifts every tile up by kc, then moves the four buttons starting at NhomBi to Button1's
-		// saved height, whitens them, and ends the run with a blink.
+		// saved height, whitens them, and ends the run with a blink and the fail samples.
 		if (KTChuyenNguoc) {
 			for (int i = 1; i < 21; i++) {
 				gox = GameObject.Find ("Button" + i.ToString ());
@@ -2663,6 +2663,7 @@ public class Play3Script : MonoBehaviour {
 			KetThuc = true;
 			BDDemBlink = Time.time;
 			KTBlink = true;
+			PlayFail();
 		}
 		
 		// Flashes the new-best text by driving its alpha with sin(Time.time*40).

@@ -200,8 +200,10 @@ public class PlayTests
         game.Frame();
         Assert.True(On("CanvasQuit"));
         float time = Time.time;
+        float y = GameObject.Find("Button1").transform.position.y;
         game.Wait(1f);
         Assert.Equal(time, Time.time);
+        Assert.Equal(y, GameObject.Find("Button1").transform.position.y);
         game.Key("Escape");
         game.Frame();
         game.Frame();

@@ -86,12 +86,14 @@ public class Game
         {
             holder.AddComponent<AudioSource>().clip = new AudioClip { name = sound };
         }
+        // The play script, then the script that scrolls its tiles.
         script = scene == "Play1" ? holder.AddComponent<Play1Script>() : holder.AddComponent<Play3Script>();
+        MonoBehaviour mover = scene == "Play1" ? holder.AddComponent<DiChuyen1Script>() : holder.AddComponent<DiChuyen3Script>();
         for (int i = 0; i < Sprites.GetLength(0); i++)
         {
             script.GetType().GetField(Sprites[i, 0]).SetValue(script, new Sprite { name = Sprites[i, 1] });
         }
-        behaviours = new MonoBehaviour[] { script };
+        behaviours = new MonoBehaviour[] { script, mover };
         Send("Awake");
         Send("Start");
     }
