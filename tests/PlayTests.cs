@@ -125,18 +125,6 @@ public class PlayTests
         Assert.Equal(new[] { "black", "red" }, Blinks(game, "Button11"));
     }
 
-    // The sprites a tile shows over half a second.
-    public static string[] Blinks(Game game, string button)
-    {
-        SortedSet<string> shown = new SortedSet<string>();
-        for (int i = 0; i < 5; i++)
-        {
-            game.Wait(0.1f);
-            shown.Add(Game.SpriteName(button));
-        }
-        return shown.ToArray();
-    }
-
     // J4
     [Theory]
     [InlineData("Play1", "HighScorePlay1")]

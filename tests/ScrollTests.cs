@@ -17,9 +17,10 @@ public class ScrollTests
         for (int frame = 0; frame < 1000; frame++)
         {
             int[] black = BlackTiles();
-            if (black.Length > 0 && black.Min(Y) < Game.Height)
+            float lowest = black.Length > 0 ? black.Min(Y) : float.MaxValue;
+            if (lowest < Game.Height)
             {
-                return black.Where(button => Y(button) == black.Min(Y)).ToArray();
+                return black.Where(button => Y(button) == lowest).ToArray();
             }
             game.Frame();
         }
@@ -78,7 +79,7 @@ public class ScrollTests
         Assert.Equal(new[] { "g11.wav", "g21.wav", "g31.wav" }, Played());
         Assert.Equal(new[] { Game.Height / 8f }, new[] { 9, 10, 11, 12 }.Select(Y).Distinct());
         float[] rows = { Y(1), Y(5), Y(13), Y(17) };
-        Assert.Equal(new[] { "black", "red" }, PlayTests.Blinks(game, "Button11"));
+        Assert.Equal(new[] { "black", "red" }, Blinks(game, "Button11"));
         Assert.Equal(new[] { "white" }, new[] { 9, 10, 12 }.Select(i => Game.SpriteName("Button" + i)).Distinct());
         Assert.Equal(rows, new[] { Y(1), Y(5), Y(13), Y(17) });
         game.Wait(1.5f);
@@ -107,6 +108,6 @@ public class ScrollTests
         game.Wait(0.1f);
         Assert.True(play.KetThuc);
         Assert.Equal(new[] { "g11.wav", "g21.wav", "g31.wav" }, Played());
-        Assert.Equal(new[] { "black", "red" }, PlayTests.Blinks(game, "Button" + tiles[1]));
+        Assert.Equal(new[] { "black", "red" }, Blinks(game, "Button" + tiles[1]));
     }
 }

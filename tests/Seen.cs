@@ -1,4 +1,5 @@
 // What the tests read off the scene that examples/Play built, and off the stand-ins' record.
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -39,5 +40,17 @@ public static class Seen
     public static string SongName(Game game, int n)
     {
         return (string)game.script.GetType().GetField("TenBai" + n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(game.script);
+    }
+
+    // The sprites a tile shows over half a second.
+    public static string[] Blinks(Game game, string button)
+    {
+        SortedSet<string> shown = new SortedSet<string>();
+        for (int i = 0; i < 5; i++)
+        {
+            game.Wait(0.1f);
+            shown.Add(Game.SpriteName(button));
+        }
+        return shown.ToArray();
     }
 }
