@@ -6423,14 +6423,12 @@ public class Play1Script : MonoBehaviour
         Social.ReportScore(PlayerPrefs.GetInt("HighScorePlay3"), "YOUR_LEADERBOARD_ID_3", delegate
         {
         });
-        Social.ShowLeaderboardUI();
         Social.ReportScore(PlayerPrefs.GetInt("HighScorePlay4"), "YOUR_LEADERBOARD_ID_4", delegate
         {
         });
         Social.ReportScore(PlayerPrefs.GetInt("HighScorePlay5"), "YOUR_LEADERBOARD_ID_5", delegate
         {
         });
-        Social.ShowLeaderboardUI();
         Social.ShowLeaderboardUI();
     }
 
@@ -6464,90 +6462,121 @@ public class Play1Script : MonoBehaviour
             imx.sprite = WhiteS;
         }
         // Achievements are reported only after a successful sign-in has been recorded. Each "UnN"
-        // flag is set before reporting, so each one is sent at most once per install, whatever the
-        // outcome of the report.
+        // flag is set once its report succeeds, so a failed report is sent again on a later load.
         if (PlayerPrefs.GetInt("DaLogin") == 1)
         {
             if (PlayerPrefs.GetInt("Un1") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 10)
             {
-                PlayerPrefs.SetInt("Un1", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_1", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_1", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un1", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un2") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 20)
             {
-                PlayerPrefs.SetInt("Un2", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_2", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_2", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un2", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un3") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 50)
             {
-                PlayerPrefs.SetInt("Un3", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_3", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_3", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un3", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un4") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 100)
             {
-                PlayerPrefs.SetInt("Un4", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_4", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_4", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un4", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un5") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 200)
             {
-                PlayerPrefs.SetInt("Un5", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_5", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_5", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un5", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un6") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 300)
             {
-                PlayerPrefs.SetInt("Un6", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_6", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_6", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un6", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un7") == 0 && PlayerPrefs.GetInt("SoLanPlayNew") > 500)
             {
-                PlayerPrefs.SetInt("Un7", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_7", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_7", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un7", 1);
+                    }
                 });
             }
             // These two achievements use the best score from either the easy leaderboard
             // ("HighScorePlay0") or the hard one ("HighScorePlay1").
             if (PlayerPrefs.GetInt("Un8") == 0 && (PlayerPrefs.GetInt("HighScorePlay0") > 300 || PlayerPrefs.GetInt("HighScorePlay1") > 300))
             {
-                PlayerPrefs.SetInt("Un8", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_8", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_8", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un8", 1);
+                    }
                 });
             }
             if (PlayerPrefs.GetInt("Un9") == 0 && (PlayerPrefs.GetInt("HighScorePlay0") > 600 || PlayerPrefs.GetInt("HighScorePlay1") > 600))
             {
-                PlayerPrefs.SetInt("Un9", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_9", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_9", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un9", 1);
+                    }
                 });
             }
-            // These two achievements test for a stored best score below the threshold on
-            // "HighScorePlay2" or "HighScorePlay3". A key that was never written reads as 0, which
-            // already satisfies this test.
-            if (PlayerPrefs.GetInt("Un10") == 0 && (PlayerPrefs.GetInt("HighScorePlay2") < 300 || PlayerPrefs.GetInt("HighScorePlay3") < 300))
+            // These two achievements test for a stored best score above the threshold on
+            // "HighScorePlay2" or "HighScorePlay3".
+            if (PlayerPrefs.GetInt("Un10") == 0 && (PlayerPrefs.GetInt("HighScorePlay2") > 300 || PlayerPrefs.GetInt("HighScorePlay3") > 300))
             {
-                PlayerPrefs.SetInt("Un10", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_10", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_10", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un10", 1);
+                    }
                 });
             }
-            if (PlayerPrefs.GetInt("Un11") == 0 && (PlayerPrefs.GetInt("HighScorePlay2") < 200 || PlayerPrefs.GetInt("HighScorePlay3") < 200))
+            if (PlayerPrefs.GetInt("Un11") == 0 && (PlayerPrefs.GetInt("HighScorePlay2") > 200 || PlayerPrefs.GetInt("HighScorePlay3") > 200))
             {
-                PlayerPrefs.SetInt("Un11", 1);
-                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_11", 100.0, delegate
+                Social.ReportProgress("YOUR_ACHIEVEMENT_ID_11", 100.0, delegate (bool success)
                 {
+                    if (success)
+                    {
+                        PlayerPrefs.SetInt("Un11", 1);
+                    }
                 });
             }
         }
@@ -7065,7 +7094,7 @@ public class Play1Script : MonoBehaviour
             }
             gox1 = GameObject.Find("Button" + i);
             imx1 = gox1.GetComponent<Image>();
-            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y)
+            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y && !KetThuc)
             {
                 Speed = 0f;
                 KetThuc = true;
@@ -7145,7 +7174,7 @@ public class Play1Script : MonoBehaviour
             }
             gox1 = GameObject.Find("Button" + i);
             imx1 = gox1.GetComponent<Image>();
-            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y)
+            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y && !KetThuc)
             {
                 Speed = 0f;
                 KetThuc = true;
@@ -7216,7 +7245,7 @@ public class Play1Script : MonoBehaviour
             }
             gox1 = GameObject.Find("Button" + i);
             imx1 = gox1.GetComponent<Image>();
-            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y)
+            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y && !KetThuc)
             {
                 Speed = 0f;
                 KetThuc = true;
@@ -7287,7 +7316,7 @@ public class Play1Script : MonoBehaviour
             }
             gox1 = GameObject.Find("Button" + i);
             imx1 = gox1.GetComponent<Image>();
-            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y)
+            if (imx1.sprite == BlackS && gox.transform.position.y > gox1.transform.position.y && !KetThuc)
             {
                 Speed = 0f;
                 KetThuc = true;
@@ -9238,6 +9267,7 @@ public class Play1Script : MonoBehaviour
             AndroidNativeAudio.unload(s[i]);
         }
         AndroidNativeAudio.releasePool();
+        PlayerPrefs.SetInt("DaLoadSound", 0);
         ClickS.Play();
         Time.timeScale = 1f;
         SceneManager.LoadScene("Menu");

@@ -691,7 +691,6 @@ public class Play3Script : MonoBehaviour {
 		Social.ReportScore(PlayerPrefs.GetInt ("HighScorePlay3"), "LEADERBOARD_ID_3", (bool success) => 
 			{
 			});
-		Social.ShowLeaderboardUI();
 		Social.ReportScore(PlayerPrefs.GetInt ("HighScorePlay4"), "LEADERBOARD_ID_4", (bool success) => 
 			{
 			});
@@ -699,7 +698,6 @@ public class Play3Script : MonoBehaviour {
 			{
 			});
 
-		Social.ShowLeaderboardUI();
 		Social.ShowLeaderboardUI();
 
 	}
@@ -730,81 +728,103 @@ public class Play3Script : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("EasyMode") == 1) {
 
 		}
-		// Achievements are reported only when already logged in. Each Un flag is set first so that
-		// its achievement is reported once. The thresholds compare the play counter and the
-		// per-mode best scores.
+		// Achievements are reported only when already logged in. Each Un flag is set once its
+		// report succeeds, so that a failed report is sent again on a later load. The thresholds
+		// compare the play counter and the per-mode best scores.
 		if (PlayerPrefs.GetInt ("DaLogin") == 1) {
 			if (PlayerPrefs.GetInt ("Un1") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 10) {
-				PlayerPrefs.SetInt ("Un1",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_1", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un1",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un2") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 20) {
-				PlayerPrefs.SetInt ("Un2",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_2", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un2",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un3") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 50) {
-				PlayerPrefs.SetInt ("Un3",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_3", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un3",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un4") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 100) {
-				PlayerPrefs.SetInt ("Un4",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_4", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un4",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un5") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 200) {
-				PlayerPrefs.SetInt ("Un5",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_5", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un5",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un6") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 300) {
-				PlayerPrefs.SetInt ("Un6",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_6", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un6",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un7") == 0 && PlayerPrefs.GetInt ("SoLanPlayNew") > 500) {
-				PlayerPrefs.SetInt ("Un7",1);
 				Social.ReportProgress ("ACHIEVEMENT_ID_7", 100.0, (bool success) => 
 					{
+						if(success) {
+							PlayerPrefs.SetInt ("Un7",1);
+						}
 					});
 			}
 			if (PlayerPrefs.GetInt ("Un8") == 0) {
 				if (PlayerPrefs.GetInt ("HighScorePlay0") > 300 || PlayerPrefs.GetInt ("HighScorePlay1") > 300) {
-					PlayerPrefs.SetInt ("Un8",1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_8", 100.0, (bool success) => 
 						{
+							if(success) {
+								PlayerPrefs.SetInt ("Un8",1);
+							}
 						});
 				}
 			}
 			if (PlayerPrefs.GetInt ("Un9") == 0) {
 				if (PlayerPrefs.GetInt ("HighScorePlay0") > 600 || PlayerPrefs.GetInt ("HighScorePlay1") > 600) {
-					PlayerPrefs.SetInt ("Un9",1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_9", 100.0, (bool success) => 
 						{
+							if(success) {
+								PlayerPrefs.SetInt ("Un9",1);
+							}
 						});
 				}
 			}
 			if (PlayerPrefs.GetInt ("Un10") == 0) {
-				if (PlayerPrefs.GetInt ("HighScorePlay2") < 300 || PlayerPrefs.GetInt ("HighScorePlay3") < 300) {
-					PlayerPrefs.SetInt ("Un10",1);
+				if (PlayerPrefs.GetInt ("HighScorePlay2") > 300 || PlayerPrefs.GetInt ("HighScorePlay3") > 300) {
 					Social.ReportProgress ("ACHIEVEMENT_ID_10", 100.0, (bool success) => 
 						{
+							if(success) {
+								PlayerPrefs.SetInt ("Un10",1);
+							}
 						});
 				}
 			}
 			if (PlayerPrefs.GetInt ("Un11") == 0) {
-				if (PlayerPrefs.GetInt ("HighScorePlay2") < 200 || PlayerPrefs.GetInt ("HighScorePlay3") < 200) {
-					PlayerPrefs.SetInt ("Un11",1);
+				if (PlayerPrefs.GetInt ("HighScorePlay2") > 200 || PlayerPrefs.GetInt ("HighScorePlay3") > 200) {
 					Social.ReportProgress ("ACHIEVEMENT_ID_11", 100.0, (bool success) => 
 						{
+							if(success) {
+								PlayerPrefs.SetInt ("Un11",1);
+							}
 						});
 				}
 			}
@@ -1277,7 +1297,7 @@ public class Play3Script : MonoBehaviour {
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
 					
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							
 							Speed = 0f;
 					
@@ -1345,7 +1365,7 @@ public class Play3Script : MonoBehaviour {
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
 					
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							
 							Speed = 0f;
 					
@@ -1406,7 +1426,7 @@ public class Play3Script : MonoBehaviour {
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
 					
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							
 							Speed = 0f;
 							
@@ -1467,7 +1487,7 @@ public class Play3Script : MonoBehaviour {
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
 					
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							
 							Speed = 0f;
 							
@@ -2968,6 +2988,7 @@ public class Play3Script : MonoBehaviour {
 			AndroidNativeAudio.unload (s [i]);
 		}
 		AndroidNativeAudio.releasePool ();
+		PlayerPrefs.SetInt ("DaLoadSound", 0);
 		ClickS.Play ();
 
 		Time.timeScale = 1f;

@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 using static Seen;
@@ -222,6 +223,12 @@ public class PlayTests
         Assert.Contains("scene asked: Menu", Record.Lines);
         Assert.Equal(1f, Time.timeScale);
         Assert.NotNull(game.ended);
+        // The menu opens the scene again: the samples load anew into a new pool.
+        SceneManager.LoadScene(scene);
+        game.Frame();
+        Assert.Contains("pool made: 16 streams", Record.Lines);
+        game.Tap(6);
+        Assert.Equal(new[] { "g42.wav", "g40.wav", "g4.wav" }, Played());
 
         game = Game.Start(scene, 1, true, "g");
         game.Tap(6);
@@ -248,27 +255,38 @@ public class PlayTests
     public void TopSignsInReportsTheSixBestsAndTheNextLoadReportsEachAchievementMetOnce(string scene)
     {
         Game game = Game.Start(scene, 1, true, "g");
+        PlayerPrefs.SetInt("SoLanPlayNew", 15);
+        game.Press("RePlayClick");
+        Assert.Empty(Recorded("achievement reported"));
+        // A later session: signed in before, not yet in this one, and the bests still 0.
+        PlayerPrefs.SetInt("DaLogin", 1);
+        game.Press("RePlayClick");
+        Assert.Equal(new[] { "1" }, Achievements());
+
         int[] bests = { 650, 101, 250, 400, 104, 105 };
         for (int i = 0; i < 6; i++)
         {
             PlayerPrefs.SetInt("HighScorePlay" + i, bests[i]);
         }
-        game.Press("RePlayClick");
-        Assert.Empty(Recorded("achievement reported"));
         Record.Lines.Clear();
         game.Press("TopClick");
         Assert.Contains("signed in", Record.Lines);
         Assert.Equal(bests, Recorded("score reported").Select(line => int.Parse(line.Split(' ')[0])));
         Assert.Contains("leaderboard shown", Record.Lines);
 
-        PlayerPrefs.SetInt("SoLanPlayNew", 15);
+        // The first report of 1 failed, so it is sent again.
         Record.Lines.Clear();
         game.Press("RePlayClick");
-        Assert.Equal(new[] { "1", "8", "9", "10" }, Recorded("achievement reported").Select(line => line.Split(' ')[0].Split('_').Last()));
+        Assert.Equal(new[] { "1", "8", "9", "10", "11" }, Achievements());
         PlayerPrefs.SetInt("SoLanPlayNew", 20);
         Record.Lines.Clear();
         game.Press("RePlayClick");
-        Assert.Equal(new[] { "2" }, Recorded("achievement reported").Select(line => line.Split(' ')[0].Split('_').Last()));
+        Assert.Equal(new[] { "2" }, Achievements());
+    }
+
+    private static IEnumerable<string> Achievements()
+    {
+        return Recorded("achievement reported").Select(line => line.Split(' ')[0].Split('_').Last());
     }
 
     // J8

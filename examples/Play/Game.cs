@@ -43,6 +43,7 @@ public class Game
         SceneManager.asked = null;
         Input.Down.Clear();
         Record.Lines.Clear();
+        Social.localUser.authenticated = false;
         Screen.height = Height;
         PlayerPrefs.SetInt("BaiChon", song);
         PlayerPrefs.SetInt("EasyMode", easy ? 1 : 0);
