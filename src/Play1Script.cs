@@ -6602,23 +6602,23 @@ public class Play1Script : MonoBehaviour
         ScoreGO = GameObject.Find("ScoreGO");
         Image image = ImageGO.GetComponent<Image>();
         image.sprite = RedS;
-        Text component = GameObject.Find("TextMode").GetComponent<Text>();
+        Text texty = GameObject.Find("TextMode").GetComponent<Text>();
         // The mode flag picks the label and the PlayerPrefs key for the best score. Hard mode
         // reads "HighScorePlay1", and easy mode reads "HighScorePlay0".
         if (PlayerPrefs.GetInt("EasyMode") == 0)
         {
-            component.text = "Tiles Hard";
+            texty.text = "Tiles Hard";
             HIGHSCORE = "HighScorePlay1";
         }
         else
         {
             HIGHSCORE = "HighScorePlay0";
-            component.text = "Tiles Easy";
+            texty.text = "Tiles Easy";
         }
-        Text component2 = EasyGO.GetComponent<Text>();
-        component2.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
-        component2 = ScoreGO.GetComponent<Text>();
-        component2.text = string.Empty;
+        Text textz = EasyGO.GetComponent<Text>();
+        textz.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
+        textz = ScoreGO.GetComponent<Text>();
+        textz.text = string.Empty;
         // Au is read in component order. Indices 0 to 3 are assigned to click, finish, fail and
         // high-score sounds at the end of Start, so the AudioSources must be attached in that
         // order.
@@ -6656,16 +6656,16 @@ public class Play1Script : MonoBehaviour
             // Draws a 1-based rank among the unlocked songs. The second loop then walks the same
             // keys in the same order and stops at the song with that rank. For example, if songs
             // 2, 5 and 9 are unlocked and 2 is drawn, song 5 is chosen.
-            int num2 = UnityEngine.Random.Range(1, SoBaiUnlock + 1);
-            int num3 = 0;
+            int rdb = UnityEngine.Random.Range(1, SoBaiUnlock + 1);
+            int DemBai = 0;
             for (int k = 1; k < 20; k++)
             {
                 if (PlayerPrefs.GetInt("Buy" + k) != 1)
                 {
                     continue;
                 }
-                num3++;
-                if (num3 != num2)
+                DemBai++;
+                if (DemBai != rdb)
                 {
                     continue;
                 }
@@ -6837,12 +6837,12 @@ public class Play1Script : MonoBehaviour
         // example, "@Dg" becomes "03" + "39" + "41" = "033941", and an empty step stays empty.
         for (int l = 0; l < BaiDuocChon.Length; l++)
         {
-            string text = string.Empty;
+            string str1 = string.Empty;
             for (int m = 0; m < BaiDuocChon[l].Length; m++)
             {
-                text += CharToNum(BaiDuocChon[l][m]);
+                str1 += CharToNum(BaiDuocChon[l][m]);
             }
-            BaiDuocChon[l] = text;
+            BaiDuocChon[l] = str1;
         }
         ClickS = Au[0];
         FinishS = Au[1];
@@ -6862,10 +6862,10 @@ public class Play1Script : MonoBehaviour
         // Picks the file-name prefix for the sample set from the "Piano" preference. A value of 0
         // selects the "g" files, and any other value keeps "s". Sample i is loaded from prefix +
         // (i + 1) + ".wav", so index 0 reads file number 1.
-        string text = "s";
+        string Pianostr = "s";
         if (PlayerPrefs.GetInt("Piano") == 0)
         {
-            text = "g";
+            Pianostr = "g";
         }
         // Samples are loaded and a pool is created only while "DaLoadSound" is 0. The returned ids
         // are stored under "InitSound0".."InitSound60" so later scene loads read them back instead
@@ -6875,7 +6875,7 @@ public class Play1Script : MonoBehaviour
             AndroidNativeAudio.makePool(16);
             for (int i = 0; i < 61; i++)
             {
-                s[i] = AndroidNativeAudio.load(text + (i + 1) + ".wav");
+                s[i] = AndroidNativeAudio.load(Pianostr + (i + 1) + ".wav");
                 PlayerPrefs.SetInt("InitSound" + i, s[i]);
             }
             PlayerPrefs.SetInt("DaLoadSound", 1);
@@ -7042,22 +7042,22 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt5 = true;
                 CrScore++;
-                // num counts this tap plus the columns already marked for this step. When it
+                // DemPhim counts this tap plus the columns already marked for this step. When it
                 // reaches MotHai for the step, the step's notes play and the markers clear.
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7127,20 +7127,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt6 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7198,20 +7198,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt7 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7269,20 +7269,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt8 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7344,20 +7344,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt5 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7418,20 +7418,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt6 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7490,20 +7490,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt7 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7562,20 +7562,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt8 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7634,20 +7634,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt5 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7706,20 +7706,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt6 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7778,20 +7778,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt7 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7850,20 +7850,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt8 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7922,20 +7922,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt5 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -7994,20 +7994,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt6 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8066,20 +8066,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt7 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8138,20 +8138,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt8 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8210,20 +8210,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt5 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8282,20 +8282,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt6 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8354,20 +8354,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt7 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt8)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8426,20 +8426,20 @@ public class Play1Script : MonoBehaviour
                 imx.sprite = BlueS;
                 Kt8 = true;
                 CrScore++;
-                int num = 1;
+                int DemPhim = 1;
                 if (Kt5)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt6)
                 {
-                    num++;
+                    DemPhim++;
                 }
                 if (Kt7)
                 {
-                    num++;
+                    DemPhim++;
                 }
-                if (num == MotHai[BienChay])
+                if (DemPhim == MotHai[BienChay])
                 {
                     ChuyenMau();
                     KTPhim1 = false;
@@ -8498,14 +8498,14 @@ public class Play1Script : MonoBehaviour
     {
         // Reads the code pairs from last to first. For example, "033941" plays 41, then 39, then
         // 03. An empty step plays nothing.
-        for (int num = BaiDuocChon[BienChay].Length / 2 - 1; num >= 0; num--)
+        for (int j = BaiDuocChon[BienChay].Length / 2 - 1; j >= 0; j--)
         {
-            int num2 = int.Parse(BaiDuocChon[BienChay].Substring(num * 2, 2));
+            int a = int.Parse(BaiDuocChon[BienChay].Substring(j * 2, 2));
             // Code 99, which CharToNum gives for an unmapped character, is skipped here. Every
             // mapped code is below 80.
-            if (num2 < 80)
+            if (a < 80)
             {
-                p[num2] = AndroidNativeAudio.play(s[num2], 1f);
+                p[a] = AndroidNativeAudio.play(s[a], 1f);
             }
         }
         // Clears the per-row tap markers, so the next row starts counting taps from zero.
@@ -8531,8 +8531,8 @@ public class Play1Script : MonoBehaviour
     /// </summary>
     private void PlayFail()
     {
-        Text component = ScoreGO.GetComponent<Text>();
-        component.text = CrScore.ToString();
+        Text textScore = ScoreGO.GetComponent<Text>();
+        textScore.text = CrScore.ToString();
         p[10] = AndroidNativeAudio.play(s[10], 1f);
         p[20] = AndroidNativeAudio.play(s[20], 1f);
         p[30] = AndroidNativeAudio.play(s[30], 1f);
@@ -8583,18 +8583,18 @@ public class Play1Script : MonoBehaviour
                 textnewbest = EasyGO.GetComponent<Text>();
                 textnewbest.text = "NEW BEST SCORE";
                 KTHighScore = true;
-                Text component = ScoreGO.GetComponent<Text>();
-                component.text = CrScore.ToString();
+                Text textScore = ScoreGO.GetComponent<Text>();
+                textScore.text = CrScore.ToString();
                 HSS.Play();
             }
             else
             {
                 imi = ImageGO.GetComponent<Image>();
                 imi.sprite = RedS;
-                Text component2 = EasyGO.GetComponent<Text>();
-                component2.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE);
-                component2 = ScoreGO.GetComponent<Text>();
-                component2.text = CrScore.ToString();
+                Text textz = EasyGO.GetComponent<Text>();
+                textz.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE);
+                textz = ScoreGO.GetComponent<Text>();
+                textz.text = CrScore.ToString();
                 FailS.Play();
             }
         }
@@ -8657,25 +8657,25 @@ public class Play1Script : MonoBehaviour
             CanPlay.enabled = false;
         }
         // A step that needs two taps got only one within 0.2 s. The lowest black tile still on
-        // screen becomes the blink target and the run ends. num starts at 99999 so any tile is
+        // screen becomes the blink target and the run ends. MixY starts at 99999 so any tile is
         // lower.
         if (KTPhim1 && Time.time - TGPhim1 > TGGiuaHaiPhim)
         {
             Speed = 0f;
-            float num = 99999f;
-            int num2 = 1;
+            float MixY = 99999f;
+            int ix = 1;
             for (int i = 1; i < 21; i++)
             {
                 gox = GameObject.Find("Button" + i);
                 imx = gox.GetComponent<Image>();
-                if (imx.sprite == BlackS && gox.transform.position.y < num)
+                if (imx.sprite == BlackS && gox.transform.position.y < MixY)
                 {
-                    num = gox.transform.position.y;
-                    num2 = i;
+                    MixY = gox.transform.position.y;
+                    ix = i;
                 }
             }
             KTPhim1 = false;
-            ButtonBiBlink = "Button" + num2;
+            ButtonBiBlink = "Button" + ix;
             MauBiBlink = BlackS;
             BDDemBlink = Time.time;
             KTBlink = true;
@@ -9295,14 +9295,14 @@ public class Play1Script : MonoBehaviour
     private IEnumerator ShareAndroidText()
     {
         yield return new WaitForEndOfFrame();
-        AndroidJavaClass androidJavaClass = new AndroidJavaClass("android.content.Intent");
-        AndroidJavaObject androidJavaObject = new AndroidJavaObject("android.content.Intent");
-        androidJavaObject.Call<AndroidJavaObject>("setAction", androidJavaClass.GetStatic<string>("ACTION_SEND"));
-        androidJavaObject.Call<AndroidJavaObject>("setType", "text/plain");
-        androidJavaObject.Call<AndroidJavaObject>("putExtra", androidJavaClass.GetStatic<string>("EXTRA_SUBJECT"), subject);
-        androidJavaObject.Call<AndroidJavaObject>("putExtra", androidJavaClass.GetStatic<string>("EXTRA_TEXT"), body);
-        AndroidJavaObject androidJavaObject2 = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
-        AndroidJavaObject androidJavaObject3 = androidJavaClass.CallStatic<AndroidJavaObject>("createChooser", new object[2] { androidJavaObject, "Share Via" });
-        androidJavaObject2.Call("startActivity", new object[1] { androidJavaObject3 });
+        AndroidJavaClass intentClass = new AndroidJavaClass("android.content.Intent");
+        AndroidJavaObject intentObject = new AndroidJavaObject("android.content.Intent");
+        intentObject.Call<AndroidJavaObject>("setAction", intentClass.GetStatic<string>("ACTION_SEND"));
+        intentObject.Call<AndroidJavaObject>("setType", "text/plain");
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), subject);
+        intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), body);
+        AndroidJavaObject currentActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
+        AndroidJavaObject jChooser = intentClass.CallStatic<AndroidJavaObject>("createChooser", new object[2] { intentObject, "Share Via" });
+        currentActivity.Call("startActivity", new object[1] { jChooser });
     }
 }
