@@ -6625,22 +6625,18 @@ public class Play1Script : MonoBehaviour
         Au = GetComponents<AudioSource>();
         // Draws the opening black tiles on Button6, Button11, Button14 and Button20, one per row.
         // Button6Click is the handler that sets BatDau on the first tap.
-        int num = 6;
-        GameObject gameObject = GameObject.Find("Button" + num);
-        Image component3 = gameObject.GetComponent<Image>();
-        component3.sprite = BlackS;
-        num = 11;
-        gameObject = GameObject.Find("Button" + num);
-        component3 = gameObject.GetComponent<Image>();
-        component3.sprite = BlackS;
-        num = 14;
-        gameObject = GameObject.Find("Button" + num);
-        component3 = gameObject.GetComponent<Image>();
-        component3.sprite = BlackS;
-        num = 20;
-        gameObject = GameObject.Find("Button" + num);
-        component3 = gameObject.GetComponent<Image>();
-        component3.sprite = BlackS;
+        gox = GameObject.Find("Button6");
+        imx = gox.GetComponent<Image>();
+        imx.sprite = BlackS;
+        gox = GameObject.Find("Button11");
+        imx = gox.GetComponent<Image>();
+        imx.sprite = BlackS;
+        gox = GameObject.Find("Button14");
+        imx = gox.GetComponent<Image>();
+        imx.sprite = BlackS;
+        gox = GameObject.Find("Button20");
+        imx = gox.GetComponent<Image>();
+        imx.sprite = BlackS;
         // A "BaiChon" value of 0 means a random song. Values 1 to 17 pick that song directly.
         if (PlayerPrefs.GetInt("BaiChon") == 0)
         {
@@ -6967,8 +6963,7 @@ public class Play1Script : MonoBehaviour
         {
             DoDaiMin = Bai7.Length;
         }
-        // A value of -1 is SleepTimeout.NeverSleep, so the screen stays on during play.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // Retries sign-in silently only for players who chose Play Games before (TopClick sets
         // "PlayGame") and whose sign-in was never recorded as successful.
         if (PlayerPrefs.GetInt("PlayGame") == 1 && PlayerPrefs.GetInt("DaLogin") == 0)
@@ -8473,9 +8468,7 @@ public class Play1Script : MonoBehaviour
             }
             gox1 = GameObject.Find("Button" + i);
             imx1 = gox1.GetComponent<Image>();
-            // Written as a negated skip, but this has the same effect as the other row handlers:
-            // the first lower black tile outside rows 17 to 20 ends the run.
-            if (!(imx1.sprite == BlackS) || gox.transform.position.y <= gox1.transform.position.y || KetThuc)
+            if (imx1.sprite != BlackS || gox.transform.position.y <= gox1.transform.position.y || KetThuc)
             {
                 continue;
             }
@@ -8721,321 +8714,257 @@ public class Play1Script : MonoBehaviour
     /// </summary>
     public string CharToNum(char c)
     {
-        string text = string.Empty;
         if (c == '1')
         {
-            text = "00";
-            return text;
+            return "00";
         }
         if (c == '!')
         {
-            text = "01";
-            return text;
+            return "01";
         }
         if (c == '2')
         {
-            text = "02";
-            return text;
+            return "02";
         }
         if (c == '@')
         {
-            text = "03";
-            return text;
+            return "03";
         }
         if (c == '3')
         {
-            text = "04";
-            return text;
+            return "04";
         }
         if (c == '4')
         {
-            text = "05";
-            return text;
+            return "05";
         }
         if (c == '$')
         {
-            text = "06";
-            return text;
+            return "06";
         }
         if (c == '5')
         {
-            text = "07";
-            return text;
+            return "07";
         }
         if (c == '%')
         {
-            text = "08";
-            return text;
+            return "08";
         }
         if (c == '6')
         {
-            text = "09";
-            return text;
+            return "09";
         }
         if (c == '^')
         {
-            text = "10";
-            return text;
+            return "10";
         }
         if (c == '7')
         {
-            text = "11";
-            return text;
+            return "11";
         }
         if (c == '8')
         {
-            text = "12";
-            return text;
+            return "12";
         }
         if (c == '*')
         {
-            text = "13";
-            return text;
+            return "13";
         }
         if (c == '9')
         {
-            text = "14";
-            return text;
+            return "14";
         }
         if (c == '(')
         {
-            text = "15";
-            return text;
+            return "15";
         }
         if (c == '0')
         {
-            text = "16";
-            return text;
+            return "16";
         }
         if (c == 'q')
         {
-            text = "17";
-            return text;
+            return "17";
         }
         if (c == 'Q')
         {
-            text = "18";
-            return text;
+            return "18";
         }
         if (c == 'w')
         {
-            text = "19";
-            return text;
+            return "19";
         }
         if (c == 'W')
         {
-            text = "20";
-            return text;
+            return "20";
         }
         if (c == 'e')
         {
-            text = "21";
-            return text;
+            return "21";
         }
         if (c == 'E')
         {
-            text = "22";
-            return text;
+            return "22";
         }
         if (c == 'r')
         {
-            text = "23";
-            return text;
+            return "23";
         }
         if (c == 't')
         {
-            text = "24";
-            return text;
+            return "24";
         }
         if (c == 'T')
         {
-            text = "25";
-            return text;
+            return "25";
         }
         if (c == 'y')
         {
-            text = "26";
-            return text;
+            return "26";
         }
         if (c == 'Y')
         {
-            text = "27";
-            return text;
+            return "27";
         }
         if (c == 'u')
         {
-            text = "28";
-            return text;
+            return "28";
         }
         if (c == 'i')
         {
-            text = "29";
-            return text;
+            return "29";
         }
         if (c == 'I')
         {
-            text = "30";
-            return text;
+            return "30";
         }
         if (c == 'o')
         {
-            text = "31";
-            return text;
+            return "31";
         }
         if (c == 'O')
         {
-            text = "32";
-            return text;
+            return "32";
         }
         if (c == 'p')
         {
-            text = "33";
-            return text;
+            return "33";
         }
         if (c == 'P')
         {
-            text = "34";
-            return text;
+            return "34";
         }
         if (c == 'a')
         {
-            text = "35";
-            return text;
+            return "35";
         }
         if (c == 's')
         {
-            text = "36";
-            return text;
+            return "36";
         }
         if (c == 'S')
         {
-            text = "37";
-            return text;
+            return "37";
         }
         if (c == 'd')
         {
-            text = "38";
-            return text;
+            return "38";
         }
         if (c == 'D')
         {
-            text = "39";
-            return text;
+            return "39";
         }
         if (c == 'f')
         {
-            text = "40";
-            return text;
+            return "40";
         }
         if (c == 'g')
         {
-            text = "41";
-            return text;
+            return "41";
         }
         if (c == 'G')
         {
-            text = "42";
-            return text;
+            return "42";
         }
         if (c == 'h')
         {
-            text = "43";
-            return text;
+            return "43";
         }
         if (c == 'H')
         {
-            text = "44";
-            return text;
+            return "44";
         }
         if (c == 'j')
         {
-            text = "45";
-            return text;
+            return "45";
         }
         if (c == 'J')
         {
-            text = "46";
-            return text;
+            return "46";
         }
         if (c == 'k')
         {
-            text = "47";
-            return text;
+            return "47";
         }
         if (c == 'l')
         {
-            text = "48";
-            return text;
+            return "48";
         }
         if (c == 'L')
         {
-            text = "49";
-            return text;
+            return "49";
         }
         if (c == 'z')
         {
-            text = "50";
-            return text;
+            return "50";
         }
         if (c == 'Z')
         {
-            text = "51";
-            return text;
+            return "51";
         }
         if (c == 'x')
         {
-            text = "52";
-            return text;
+            return "52";
         }
         if (c == 'c')
         {
-            text = "53";
-            return text;
+            return "53";
         }
         if (c == 'C')
         {
-            text = "54";
-            return text;
+            return "54";
         }
         if (c == 'v')
         {
-            text = "55";
-            return text;
+            return "55";
         }
         if (c == 'V')
         {
-            text = "56";
-            return text;
+            return "56";
         }
         if (c == 'b')
         {
-            text = "57";
-            return text;
+            return "57";
         }
         if (c == 'B')
         {
-            text = "58";
-            return text;
+            return "58";
         }
         if (c == 'n')
         {
-            text = "59";
-            return text;
+            return "59";
         }
         if (c == 'm')
         {
-            text = "60";
-            return text;
+            return "60";
         }
         if (c == 'M')
         {
-            text = "61";
-            return text;
+            return "61";
         }
         if (c == '?')
         {
-            text = "62";
-            return text;
+            return "62";
         }
         return "99";
     }
@@ -9302,7 +9231,7 @@ public class Play1Script : MonoBehaviour
         intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_SUBJECT"), subject);
         intentObject.Call<AndroidJavaObject>("putExtra", intentClass.GetStatic<string>("EXTRA_TEXT"), body);
         AndroidJavaObject currentActivity = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
-        AndroidJavaObject jChooser = intentClass.CallStatic<AndroidJavaObject>("createChooser", new object[2] { intentObject, "Share Via" });
-        currentActivity.Call("startActivity", new object[1] { jChooser });
+        AndroidJavaObject jChooser = intentClass.CallStatic<AndroidJavaObject>("createChooser", intentObject, "Share Via");
+        currentActivity.Call("startActivity", jChooser);
     }
 }

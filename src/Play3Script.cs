@@ -875,21 +875,16 @@ public class Play3Script : MonoBehaviour {
 
 		Au = GetComponents<AudioSource> ();
 
-		int ix;
-		ix = 6;
-		gox = GameObject.Find ("Button" + ix.ToString ());
+		gox = GameObject.Find ("Button6");
 		imx = gox.GetComponent<Image> ();
 		imx.sprite = BlackS;
-		ix = 11;
-		gox = GameObject.Find ("Button" + ix.ToString ());
+		gox = GameObject.Find ("Button11");
 		imx = gox.GetComponent<Image> ();
 		imx.sprite = BlackS;
-		ix = 14;
-		gox = GameObject.Find ("Button" + ix.ToString ());
+		gox = GameObject.Find ("Button14");
 		imx = gox.GetComponent<Image> ();
 		imx.sprite = BlackS;
-		ix = 20;
-		gox = GameObject.Find ("Button" + ix.ToString ());
+		gox = GameObject.Find ("Button20");
 		imx = gox.GetComponent<Image> ();
 		imx.sprite = BlackS;
 		
@@ -1073,20 +1068,17 @@ public class Play3Script : MonoBehaviour {
 		// If row 1, 2 or 3 is empty, its preset black tile (11, 14 or 20) is whitened so that no
 		// tile is shown for a silent row.
 		if (BaiDuocChon [1].Length == 0) {
-			int xos = 11;
-			gox = GameObject.Find ("Button" + xos.ToString ());
+			gox = GameObject.Find ("Button11");
 			imx = gox.GetComponent<Image> ();
 			imx.sprite = WhiteS;
 		}
 		if (BaiDuocChon [2].Length == 0) {
-			int xos = 14;
-			gox = GameObject.Find ("Button" + xos.ToString ());
+			gox = GameObject.Find ("Button14");
 			imx = gox.GetComponent<Image> ();
 			imx.sprite = WhiteS;
 		}
 		if (BaiDuocChon [3].Length == 0) {
-			int xos = 20;
-			gox = GameObject.Find ("Button" + xos.ToString ());
+			gox = GameObject.Find ("Button20");
 			imx = gox.GetComponent<Image> ();
 			imx.sprite = WhiteS;
 		}
@@ -1157,17 +1149,17 @@ public class Play3Script : MonoBehaviour {
 			RanDArray [100] = 3;
 		}
 
-		gox1 = GameObject.Find ("Button" + 100.ToString ());
+		gox1 = GameObject.Find ("Button100");
 		
-		gox = GameObject.Find ("Button" + 20.ToString ());
+		gox = GameObject.Find ("Button20");
 		
 		// kcc is the vertical gap from Button100 to Button20. kc is the gap from Button1 to
 		// Button5, which is one row's height and is used by the upward shift in Update.
 		kcc = gox.transform.position.y - gox1.transform.position.y;
 		
-		gox1 = GameObject.Find ("Button" + 1.ToString ());
+		gox1 = GameObject.Find ("Button1");
 		Vt3Day1 = gox1.transform.position;
-		gox = GameObject.Find ("Button" + 5.ToString ());
+		gox = GameObject.Find ("Button5");
 		kc = gox.transform.position.y - gox1.transform.position.y;
 		
 		// DoDaiMin ends up as the shortest length among Bai1..Bai7, starting from a 9999 sentinel.
