@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -6651,7 +6650,7 @@ public class Play1Script : MonoBehaviour
             // Draws a 1-based rank among the unlocked songs. The second loop then walks the same
             // keys in the same order and stops at the song with that rank. For example, if songs
             // 2, 5 and 9 are unlocked and 2 is drawn, song 5 is chosen.
-            int rdb = UnityEngine.Random.Range(1, SoBaiUnlock + 1);
+            int rdb = Random.Range(1, SoBaiUnlock + 1);
             int DemBai = 0;
             for (int k = 1; k < 20; k++)
             {
@@ -6906,7 +6905,7 @@ public class Play1Script : MonoBehaviour
         {
             do
             {
-                RanDArray[k] = UnityEngine.Random.Range(1, 5);
+                RanDArray[k] = Random.Range(1, 5);
             }
             while (RanDArray[k] == RanDArray[k - 1]);
         }
